@@ -8,7 +8,6 @@ using LANDETRO.FM.FMOnlineClient.InboundReporting;
 using LANDETRO.FM.FMOnlineClient.InboundWS;
 using System.Windows.Forms;
 using System.IO;
-using LANDETRO.FM.Setup;
 
 namespace LANDETRO.FM.FMOnlineClient {
     public class FMOnlineDownload {
