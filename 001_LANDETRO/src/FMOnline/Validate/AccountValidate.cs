@@ -11,7 +11,7 @@ namespace LANDETRO.FMOnline.Validate
     //METHODS
     public class AccountValidate : HttpRequest
     {
-        protected const string SERVERURL = @"https://connect.vendor.example/creditbridge.ashx";
+        protected static readonly string SERVERURL = System.Configuration.ConfigurationManager.AppSettings["CreditBridgeUrl"] ?? @"https://connect.vendor.example/creditbridge.ashx";
         private const string SECRETKEY = @"<SECRET_KEY>";
 
         public bool ValidateAccount(string UserID, out string ErrorText)
