@@ -288,6 +288,7 @@ namespace LANDETRO.FM.FMOnlineClient {
             LANDETRO.FM.FMOnlineClient.FaxWS.FaxWSPortTypeClient faxClient = new LANDETRO.FM.FMOnlineClient.FaxWS.FaxWSPortTypeClient();
 
 
+            SQLitePCL.raw.SetProvider(new SQLitePCL.SQLite3Provider_e_sqlite3());
             SQLite.SQLite3.Open(connectionString, out var db);
             var queryDatabase = SQLite.SQLite3.Prepare2(db, "SELECT id, fax_job_id, fax_status, last_modified, fax_phone_number, fax_ccid FROM outbound_faxes ORDER BY last_modified DESC;");
 
