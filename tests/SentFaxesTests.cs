@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using LANDETRO.FM.FMOnlineClient;
 using LANDETRO.FM.FMOnlineClient.FaxWS;
 using Microsoft.Win32;
@@ -49,8 +50,8 @@ public class SentFaxesTests : StubTest
             db.Execute(Insert, "old", "Delivered", 100);
             db.Execute(Insert, "lost-2", "Processing", 300);
             var rows = Download().getSentFaxesList();
-            Assert.Equal(new[] { "lost-2", "lost-1", "old" }, new[] { rows[0].SubItems[0].Text, rows[1].SubItems[0].Text, rows[2].SubItems[0].Text });
-            Assert.Equal(new[] { "", "", "Delivered" }, new[] { rows[0].SubItems[4].Text, rows[1].SubItems[4].Text, rows[2].SubItems[4].Text });
+            Assert.Equal(new[] { "lost-2", "lost-1", "old" }, rows.Select(row => row.SubItems[0].Text));
+            Assert.Equal(new[] { "", "", "Delivered" }, rows.Select(row => row.SubItems[4].Text));
             Assert.Equal(new string[] { null, null, "Delivered" }, db.QueryScalars<string>("SELECT fax_status FROM outbound_faxes ORDER BY last_modified DESC"));
         }
     }
