@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using LANDETRO.FM.FMOnlineClient;
 using LANDETRO.FM.FMOnlineClient.FaxWS;
 using Microsoft.Win32;
@@ -51,8 +52,21 @@ public class SentFaxesTests : StubTest
             db.Execute(Insert, "lost-2", "Processing", 300);
             var rows = Download().getSentFaxesList();
             Assert.Equal(new[] { "lost-2", "lost-1", "old" }, rows.Select(row => row.SubItems[0].Text));
-            Assert.Equal(new[] { "", "", "Delivered" }, rows.Select(row => row.SubItems[4].Text));
-            Assert.Equal(new string[] { null, null, "Delivered" }, db.QueryScalars<string>("SELECT fax_status FROM outbound_faxes ORDER BY last_modified DESC"));
+            // The stand-in answers an unknown job with an error and no status: the rows stay pending.
+            Assert.Equal(new[] { "Processing", "Unknown", "Delivered" }, rows.Select(row => row.SubItems[4].Text));
+            Assert.Equal(new[] { "Processing", "Unknown", "Delivered" }, db.QueryScalars<string>("SELECT fax_status FROM outbound_faxes ORDER BY last_modified DESC"));
+        }
+    }
+
+    [Fact]
+    public void GetSentFaxesList_WhenTheStatusServiceIsDown_ReleasesTheDatabase()
+    {
+        using (SQLiteConnection db = Database())
+        {
+            db.Execute(Insert, "job", "Processing", 100);
+            Assert.Throws<EndpointNotFoundException>(() => Download().getSentFaxesList());
+            // A statement left open holds the database's read lock, and this write fails as locked.
+            db.Execute(Insert, "next", "Processing", 200);
         }
     }
 

@@ -292,47 +292,55 @@ namespace LANDETRO.FM.FMOnlineClient {
             SQLite.SQLite3.Open(connectionString, out var db);
             var queryDatabase = SQLite.SQLite3.Prepare2(db, "SELECT id, fax_job_id, fax_status, last_modified, fax_phone_number, fax_ccid FROM outbound_faxes ORDER BY last_modified DESC;");
 
-            while (SQLite.SQLite3.Step(queryDatabase) == SQLite.SQLite3.Result.Row)
+            try
             {
-                var id = SQLite.SQLite3.ColumnInt(queryDatabase, 0);
-                var fax_job_id = SQLite.SQLite3.ColumnString(queryDatabase, 1);
-                var fax_status = SQLite.SQLite3.ColumnString(queryDatabase, 2);
-                // last_modified holds Unix seconds. For example, 86400 becomes 2 Jan 1970 00:00
-                // UTC, then shifts to local time.
-                var last_modified = UnixTimeStampToDateTime(SQLite.SQLite3.ColumnInt(queryDatabase, 3));
-                var fax_number = SQLite.SQLite3.ColumnString(queryDatabase, 4);
-                var csid = SQLite.SQLite3.ColumnString(queryDatabase, 5);
-
-                // Only pending rows are queried. The new status is written back, so a finished fax
-                // is not queried again on the next listing.
-                if (fax_status == "Unknown" || fax_status == "Processing")
+                while (SQLite.SQLite3.Step(queryDatabase) == SQLite.SQLite3.Result.Row)
                 {
-                    // Update fax status
-                    LANDETRO.FM.FMOnlineClient.FaxWS.FaxStatus[] results;
-                    LANDETRO.FM.FMOnlineClient.FaxWS.WSError error;
-                    faxClient.GetFaxStatus(m_Authentication.UserId, m_Authentication.Password,
-                        new[] { new LANDETRO.FM.FMOnlineClient.FaxWS.FaxJobId { JobId = fax_job_id } }, out results,
-                        out error);
-                    // When no results come back, the status stored and shown is null.
-                    fax_status = results?[0].StatusDescription;
+                    var id = SQLite.SQLite3.ColumnInt(queryDatabase, 0);
+                    var fax_job_id = SQLite.SQLite3.ColumnString(queryDatabase, 1);
+                    var fax_status = SQLite.SQLite3.ColumnString(queryDatabase, 2);
+                    // last_modified holds Unix seconds. For example, 86400 becomes 2 Jan 1970 00:00
+                    // UTC, then shifts to local time.
+                    var last_modified = UnixTimeStampToDateTime(SQLite.SQLite3.ColumnInt(queryDatabase, 3));
+                    var fax_number = SQLite.SQLite3.ColumnString(queryDatabase, 4);
+                    var csid = SQLite.SQLite3.ColumnString(queryDatabase, 5);
 
-                    // This update runs on the same connection while the SELECT statement is still
-                    // stepping.
-                    var updateQuery = SQLite.SQLite3.Prepare2(db, "UPDATE outbound_faxes SET fax_status=? WHERE id=?");
-                    SQLite.SQLite3.BindText(updateQuery, 1, fax_status, -1, IntPtr.Zero);
-                    SQLite.SQLite3.BindInt(updateQuery, 2, id);
-                    SQLite.SQLite3.Step(updateQuery);
-                    SQLite.SQLite3.Finalize(updateQuery);
+                    // Only pending rows are queried. The new status is written back, so a finished fax
+                    // is not queried again on the next listing.
+                    if (fax_status == "Unknown" || fax_status == "Processing")
+                    {
+                        // Update fax status
+                        LANDETRO.FM.FMOnlineClient.FaxWS.FaxStatus[] results;
+                        LANDETRO.FM.FMOnlineClient.FaxWS.WSError error;
+                        faxClient.GetFaxStatus(m_Authentication.UserId, m_Authentication.Password,
+                            new[] { new LANDETRO.FM.FMOnlineClient.FaxWS.FaxJobId { JobId = fax_job_id } }, out results,
+                            out error);
+                        // When no results come back, the status is kept, so the fax is queried again on
+                        // the next listing.
+                        fax_status = results != null && results.Length > 0 ? results[0].StatusDescription : fax_status;
+
+                        // This update runs on the same connection while the SELECT statement is still
+                        // stepping.
+                        var updateQuery = SQLite.SQLite3.Prepare2(db, "UPDATE outbound_faxes SET fax_status=? WHERE id=?");
+                        SQLite.SQLite3.BindText(updateQuery, 1, fax_status, -1, IntPtr.Zero);
+                        SQLite.SQLite3.BindInt(updateQuery, 2, id);
+                        SQLite.SQLite3.Step(updateQuery);
+                        SQLite.SQLite3.Finalize(updateQuery);
+                    }
+
+                    items.Add(new ListViewItem(
+                        new string[] 
+                        {fax_job_id, csid, fax_number,last_modified.ToString("dd/MMM/yyyy HH:mm"), fax_status}
+                    )
+                    { Tag = id });
                 }
-
-                items.Add(new ListViewItem(
-                    new string[] 
-                    {fax_job_id, csid, fax_number,last_modified.ToString("dd/MMM/yyyy HH:mm"), fax_status}
-                )
-                { Tag = id });
             }
-            SQLite.SQLite3.Finalize(queryDatabase);
-            SQLite.SQLite3.Close(db);
+            finally
+            {
+                // Runs when the status call throws too, so the database is not left locked.
+                SQLite.SQLite3.Finalize(queryDatabase);
+                SQLite.SQLite3.Close(db);
+            }
             return items;
         }
 
