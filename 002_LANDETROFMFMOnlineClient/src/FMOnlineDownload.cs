@@ -78,125 +78,127 @@ namespace LANDETRO.FM.FMOnlineClient {
                     return false;
                 }
 
-                InboundWSSoapClient inboundClient = new InboundWSSoapClient();
-                GetInboundItemsByIDRequest request = new GetInboundItemsByIDRequest();
-                request.InboundItemIDs = FaxIDs.ToArray();
-
-                LANDETROTrace.LogInfo("GetInboundItemsByID for {0} faxes", FaxIDs.Count);
-                var response = inboundClient.GetInboundItemsByID(m_Authentication, request);
-
-                if (!response.Success)
+                using (InboundWSSoapClient inboundClient = new InboundWSSoapClient())
                 {
-                    LANDETROTrace.LogError("GetInboundItemsByID call failed");
-                    return false;
-                }
+                    GetInboundItemsByIDRequest request = new GetInboundItemsByIDRequest();
+                    request.InboundItemIDs = FaxIDs.ToArray();
 
-                List<string> successfullyDownloaded = new List<string>();
-                LANDETROTrace.LogInfo("GetInboundItemsByID succeeded");
-                // Iterates by InboundItemCount, so the count and the InboundItems array must
-                // agree.
-                for (int i = 0; i < response.InboundItemCount; ++i)
-                {
-                    InboundItemDocument actualItem = response.InboundItems[i].Document;
+                    LANDETROTrace.LogInfo("GetInboundItemsByID for {0} faxes", FaxIDs.Count);
+                    var response = inboundClient.GetInboundItemsByID(m_Authentication, request);
 
-                    // MessageID comes from the server and becomes part of a file path. Resolving
-                    // it against the folder keeps a name holding ".." or a separator from writing
-                    // outside DownloadFolder. Such an item gets no files and is not added to the
-                    // delete list.
-                    if (!IsInsideFolder(DownloadFolder, actualItem.MessageID + ".xml"))
+                    if (!response.Success)
                     {
-                        LANDETROTrace.LogWarn("Skipping fax with invalid message id '{0}'", actualItem.MessageID);
-                        continue;
+                        LANDETROTrace.LogError("GetInboundItemsByID call failed");
+                        return false;
                     }
 
-                    LANDETROTrace.LogInfo("Saving fax to '{0}'", Path.Combine(DownloadFolder, actualItem.MessageID));
-                    using (System.Xml.XmlTextWriter xmlfile = new System.Xml.XmlTextWriter(Path.Combine(DownloadFolder, actualItem.MessageID + ".xml"), System.Text.Encoding.UTF8))
+                    List<string> successfullyDownloaded = new List<string>();
+                    LANDETROTrace.LogInfo("GetInboundItemsByID succeeded");
+                    // Iterates by InboundItemCount, so the count and the InboundItems array must
+                    // agree.
+                    for (int i = 0; i < response.InboundItemCount; ++i)
                     {
-                        xmlfile.Formatting = System.Xml.Formatting.Indented;
-                        xmlfile.WriteStartDocument();
-                        xmlfile.WriteStartElement("ReceivedFax");
-                        xmlfile.WriteElementString("CalledNumber", actualItem.CalledNumber);
-                        xmlfile.WriteElementString("CallerNumber", actualItem.CallerNumber);
-                        xmlfile.WriteElementString("RemoteCSID", actualItem.RemoteCSID);
-                        xmlfile.WriteElementString("MessageID", actualItem.MessageID);
-                        xmlfile.WriteElementString("ReceivedTime", actualItem.ReceivedTime.ToString());
-                        xmlfile.WriteElementString("Speed", actualItem.Speed);
-                        xmlfile.WriteElementString("Duration", actualItem.Duration);
-                        xmlfile.WriteElementString("NumPages", actualItem.NumPages);
-                        xmlfile.WriteElementString("Status", actualItem.Status);
-                        xmlfile.WriteElementString("Resolution", actualItem.Resolution);
-                        xmlfile.WriteElementString("ContentType", actualItem.ContentSubType);        
-                        xmlfile.WriteEndElement();
-                        xmlfile.WriteEndDocument();
-                    }
+                        InboundItemDocument actualItem = response.InboundItems[i].Document;
 
-                    string ext = string.Empty;
-                    // Any content type other than PDF or XPS is saved as ".tif". The ToLower call
-                    // throws on a null type, and the outer handler turns that into false.
-                    switch (actualItem.ContentSubType.ToLower())
-                    {
-                        case "application/pdf":
-                            ext = actualItem.MessageID + ".pdf";
-                            break;
-                        case "application/xps":
-                            ext = actualItem.MessageID + ".xps";
-                            break;
-                        default:
-                            ext = actualItem.MessageID + ".tif";
-                            break;
-                    }
-                    // The data file name differs from the ".xml" name, so it is checked again
-                    // before writing. When this check fails, the XML file is already on disk but
-                    // the fax is not deleted.
-                    if (!IsInsideFolder(DownloadFolder, ext))
-                    {
-                        LANDETROTrace.LogWarn("Skipping fax with invalid message id '{0}'", actualItem.MessageID);
-                        continue;
-                    }
-                    // FileMode.Create overwrites an earlier download with the same message ID. The
-                    // XML writer above does the same.
-                    using (BinaryWriter gatherData = new BinaryWriter(new FileStream(Path.Combine(DownloadFolder, ext), FileMode.Create)))
-                    {
-                        gatherData.Write(actualItem.FileData);
-                        gatherData.Close();
-                    }
-
-                    // Only IDs whose XML and data files were both written are collected. The
-                    // removal below uses this list, so a skipped fax stays on the server.
-                    successfullyDownloaded.Add(actualItem.MessageID);
-                }
-
-                // Deletion runs once for the whole batch, after every file is written. If nothing
-                // was saved, the request is sent with an empty ID array.
-                if (Remove)
-                {
-                    //remove it
-                    try
-                    {
-                        RemoveInboundItemsByIDRequest removeRequest = new RemoveInboundItemsByIDRequest();
-                        removeRequest.InboundItemIDs = successfullyDownloaded.ToArray();
-                        LANDETROTrace.LogInfo("Deleting {0} faxes from server", successfullyDownloaded.Count);
-                        var removeResponse = inboundClient.RemoveInboundItemsByID(m_Authentication, removeRequest);
-                        if (removeResponse.Success)
+                        // MessageID comes from the server and becomes part of a file path. Resolving
+                        // it against the folder keeps a name holding ".." or a separator from writing
+                        // outside DownloadFolder. Such an item gets no files and is not added to the
+                        // delete list.
+                        if (!IsInsideFolder(DownloadFolder, actualItem.MessageID + ".xml"))
                         {
-                            // The call as a whole succeeded, so partial delete failures are only
-                            // logged and the method still returns true.
-                            if (removeResponse.FailureCount > 0)
-                            {
-                                LANDETROTrace.LogWarn("{0} faxes failed to get deleted", removeResponse.FailureCount);
-                            }
-                            LANDETROTrace.LogInfo("Deletion of faxes succeeded");
+                            LANDETROTrace.LogWarn("Skipping fax with invalid message id '{0}'", actualItem.MessageID);
+                            continue;
                         }
-                        else 
+
+                        LANDETROTrace.LogInfo("Saving fax to '{0}'", Path.Combine(DownloadFolder, actualItem.MessageID));
+                        using (System.Xml.XmlTextWriter xmlfile = new System.Xml.XmlTextWriter(Path.Combine(DownloadFolder, actualItem.MessageID + ".xml"), System.Text.Encoding.UTF8))
                         {
-                            LANDETROTrace.LogError("Call to delete faxes failed!");
+                            xmlfile.Formatting = System.Xml.Formatting.Indented;
+                            xmlfile.WriteStartDocument();
+                            xmlfile.WriteStartElement("ReceivedFax");
+                            xmlfile.WriteElementString("CalledNumber", actualItem.CalledNumber);
+                            xmlfile.WriteElementString("CallerNumber", actualItem.CallerNumber);
+                            xmlfile.WriteElementString("RemoteCSID", actualItem.RemoteCSID);
+                            xmlfile.WriteElementString("MessageID", actualItem.MessageID);
+                            xmlfile.WriteElementString("ReceivedTime", actualItem.ReceivedTime.ToString());
+                            xmlfile.WriteElementString("Speed", actualItem.Speed);
+                            xmlfile.WriteElementString("Duration", actualItem.Duration);
+                            xmlfile.WriteElementString("NumPages", actualItem.NumPages);
+                            xmlfile.WriteElementString("Status", actualItem.Status);
+                            xmlfile.WriteElementString("Resolution", actualItem.Resolution);
+                            xmlfile.WriteElementString("ContentType", actualItem.ContentSubType);        
+                            xmlfile.WriteEndElement();
+                            xmlfile.WriteEndDocument();
+                        }
+
+                        string ext = string.Empty;
+                        // Any content type other than PDF or XPS is saved as ".tif". The ToLower call
+                        // throws on a null type, and the outer handler turns that into false.
+                        switch (actualItem.ContentSubType.ToLower())
+                        {
+                            case "application/pdf":
+                                ext = actualItem.MessageID + ".pdf";
+                                break;
+                            case "application/xps":
+                                ext = actualItem.MessageID + ".xps";
+                                break;
+                            default:
+                                ext = actualItem.MessageID + ".tif";
+                                break;
+                        }
+                        // The data file name differs from the ".xml" name, so it is checked again
+                        // before writing. When this check fails, the XML file is already on disk but
+                        // the fax is not deleted.
+                        if (!IsInsideFolder(DownloadFolder, ext))
+                        {
+                            LANDETROTrace.LogWarn("Skipping fax with invalid message id '{0}'", actualItem.MessageID);
+                            continue;
+                        }
+                        // FileMode.Create overwrites an earlier download with the same message ID. The
+                        // XML writer above does the same.
+                        using (BinaryWriter gatherData = new BinaryWriter(new FileStream(Path.Combine(DownloadFolder, ext), FileMode.Create)))
+                        {
+                            gatherData.Write(actualItem.FileData);
+                            gatherData.Close();
+                        }
+
+                        // Only IDs whose XML and data files were both written are collected. The
+                        // removal below uses this list, so a skipped fax stays on the server.
+                        successfullyDownloaded.Add(actualItem.MessageID);
+                    }
+
+                    // Deletion runs once for the whole batch, after every file is written. If nothing
+                    // was saved, the request is sent with an empty ID array.
+                    if (Remove)
+                    {
+                        //remove it
+                        try
+                        {
+                            RemoveInboundItemsByIDRequest removeRequest = new RemoveInboundItemsByIDRequest();
+                            removeRequest.InboundItemIDs = successfullyDownloaded.ToArray();
+                            LANDETROTrace.LogInfo("Deleting {0} faxes from server", successfullyDownloaded.Count);
+                            var removeResponse = inboundClient.RemoveInboundItemsByID(m_Authentication, removeRequest);
+                            if (removeResponse.Success)
+                            {
+                                // The call as a whole succeeded, so partial delete failures are only
+                                // logged and the method still returns true.
+                                if (removeResponse.FailureCount > 0)
+                                {
+                                    LANDETROTrace.LogWarn("{0} faxes failed to get deleted", removeResponse.FailureCount);
+                                }
+                                LANDETROTrace.LogInfo("Deletion of faxes succeeded");
+                            }
+                            else 
+                            {
+                                LANDETROTrace.LogError("Call to delete faxes failed!");
+                                return false;
+                            }
+                        }
+                        catch (Exception excep)
+                        {
+                            LANDETROTrace.LogError("RemoveInboundItemsByID failed with exception: '{0}'", excep.Message);
                             return false;
                         }
-                    }
-                    catch (Exception excep)
-                    {
-                        LANDETROTrace.LogError("RemoveInboundItemsByID failed with exception: '{0}'", excep.Message);
-                        return false;
                     }
                 }
             }
@@ -221,45 +223,49 @@ namespace LANDETRO.FM.FMOnlineClient {
 
             try
             {
-                InboundWSSoapClient inboundClient = new InboundWSSoapClient();
-                GetInboundItemListRequest request = new GetInboundItemListRequest();
-                var response = inboundClient.GetInboundItemList(m_Authentication, request);
-
-                if (!response.Success)
+                using (InboundWSSoapClient inboundClient = new InboundWSSoapClient())
                 {
-                    // auth failure
-                    Status = ConnectionResult.InvalidCredentials;
-                    LANDETROTrace.LogError("Call for inbound items list failed");
-                    return null;
-                }
+                    GetInboundItemListRequest request = new GetInboundItemListRequest();
+                    var response = inboundClient.GetInboundItemList(m_Authentication, request);
 
-                items = new List<ListViewItem>();
-
-                Status = ConnectionResult.Success;
-                AccountManagementReportingWebserviceSoapClient client = new AccountManagementReportingWebserviceSoapClient();
-                InboundReporting.GetInboundDetailRequest req = new InboundReporting.GetInboundDetailRequest();
-                
-                // The reporting service has its own Authentication type, so the same username and
-                // password are copied into it.
-                req.Authentication = new InboundReporting.Authentication();
-                req.Authentication.Username = m_Authentication.UserId;
-                req.Authentication.Password = m_Authentication.Password;
-
-                // One detail call per ID. A failed detail call is skipped, so the list can be
-                // shorter than InboundItemCount.
-                for (int i = 0; i < response.InboundItemCount; ++i)
-                {
-                    req.MessageId = response.InboundItemIDs[i];
-                    var res = client.GetInboundDetail(req);
-                    if (res.Success)
+                    if (!response.Success)
                     {
-                        // parseOFSFaxID puts MessageId in column 0. DownloadAll reads the IDs back
-                        // from that column.
-                        ListViewItem listItem = new ListViewItem(parseOFSFaxID(res.InboundFaxMessage));
-                        items.Add(listItem); 
+                        // auth failure
+                        Status = ConnectionResult.InvalidCredentials;
+                        LANDETROTrace.LogError("Call for inbound items list failed");
+                        return null;
+                    }
+
+                    items = new List<ListViewItem>();
+
+                    Status = ConnectionResult.Success;
+                    using (AccountManagementReportingWebserviceSoapClient client = new AccountManagementReportingWebserviceSoapClient())
+                    {
+                        InboundReporting.GetInboundDetailRequest req = new InboundReporting.GetInboundDetailRequest();
+                
+                        // The reporting service has its own Authentication type, so the same username and
+                        // password are copied into it.
+                        req.Authentication = new InboundReporting.Authentication();
+                        req.Authentication.Username = m_Authentication.UserId;
+                        req.Authentication.Password = m_Authentication.Password;
+
+                        // One detail call per ID. A failed detail call is skipped, so the list can be
+                        // shorter than InboundItemCount.
+                        for (int i = 0; i < response.InboundItemCount; ++i)
+                        {
+                            req.MessageId = response.InboundItemIDs[i];
+                            var res = client.GetInboundDetail(req);
+                            if (res.Success)
+                            {
+                                // parseOFSFaxID puts MessageId in column 0. DownloadAll reads the IDs back
+                                // from that column.
+                                ListViewItem listItem = new ListViewItem(parseOFSFaxID(res.InboundFaxMessage));
+                                items.Add(listItem); 
+                            }
+                        }
+                        LANDETROTrace.LogInfo("Succesfully retrieved list. {0} faxes available", items.Count);
                     }
                 }
-                LANDETROTrace.LogInfo("Succesfully retrieved list. {0} faxes available", items.Count);
             }
             catch (Exception excep)
             {
@@ -340,6 +346,7 @@ namespace LANDETRO.FM.FMOnlineClient {
                 // Runs when the status call throws too, so the database is not left locked.
                 SQLite.SQLite3.Finalize(queryDatabase);
                 SQLite.SQLite3.Close(db);
+                faxClient.Close();
             }
             return items;
         }
