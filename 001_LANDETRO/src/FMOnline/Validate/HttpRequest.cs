@@ -18,22 +18,27 @@ namespace LANDETRO.FMOnline.Validate
 
                 byte[] byteArray = Encoding.UTF8.GetBytes(data);
                 request.ContentLength = byteArray.Length;
-                Stream dataStream = request.GetRequestStream();
-                dataStream.Write(byteArray, 0, byteArray.Length);
-                dataStream.Close();
+                using (Stream dataStream = request.GetRequestStream())
+                {
+                    dataStream.Write(byteArray, 0, byteArray.Length);
+                    dataStream.Close();
+                }
 
-                WebResponse httpResponse = request.GetResponse();
-                Console.WriteLine(((HttpWebResponse)httpResponse).StatusDescription);
-                dataStream = httpResponse.GetResponseStream();
+                // Disposing the response closes its stream, and the reader over it, when reading throws.
+                using (WebResponse httpResponse = request.GetResponse())
+                {
+                    Console.WriteLine(((HttpWebResponse)httpResponse).StatusDescription);
+                    Stream dataStream = httpResponse.GetResponseStream();
 
-                StreamReader srResponse = new StreamReader(dataStream);
-                string responseFromServer = srResponse.ReadToEnd();
+                    StreamReader srResponse = new StreamReader(dataStream);
+                    string responseFromServer = srResponse.ReadToEnd();
 
-                response = responseFromServer;
+                    response = responseFromServer;
 
-                srResponse.Close();
-                dataStream.Close();
-                httpResponse.Close();
+                    srResponse.Close();
+                    dataStream.Close();
+                    httpResponse.Close();
+                }
 
                 return true;
             }
