@@ -131,35 +131,35 @@ namespace LANDETRO.FM.FMOnlineClient {
                             xmlfile.WriteEndDocument();
                         }
 
-                        string ext = string.Empty;
+                        string dataFileName = string.Empty;
                         // Any content type other than PDF or XPS is saved as ".tif". The ToLower call
                         // throws on a null type, and the outer handler turns that into false.
                         switch (actualItem.ContentSubType.ToLower())
                         {
                             case "application/pdf":
-                                ext = actualItem.MessageID + ".pdf";
+                                dataFileName = actualItem.MessageID + ".pdf";
                                 break;
                             case "application/xps":
-                                ext = actualItem.MessageID + ".xps";
+                                dataFileName = actualItem.MessageID + ".xps";
                                 break;
                             default:
-                                ext = actualItem.MessageID + ".tif";
+                                dataFileName = actualItem.MessageID + ".tif";
                                 break;
                         }
                         // The data file name differs from the ".xml" name, so it is checked again
                         // before writing. When this check fails, the XML file is already on disk but
                         // the fax is not deleted.
-                        if (!IsInsideFolder(DownloadFolder, ext))
+                        if (!IsInsideFolder(DownloadFolder, dataFileName))
                         {
                             LANDETROTrace.LogWarn("Skipping fax with invalid message id '{0}'", actualItem.MessageID);
                             continue;
                         }
                         // FileMode.Create overwrites an earlier download with the same message ID. The
                         // XML writer above does the same.
-                        using (BinaryWriter gatherData = new BinaryWriter(new FileStream(Path.Combine(DownloadFolder, ext), FileMode.Create)))
+                        using (BinaryWriter dataWriter = new BinaryWriter(new FileStream(Path.Combine(DownloadFolder, dataFileName), FileMode.Create)))
                         {
-                            gatherData.Write(actualItem.FileData);
-                            gatherData.Close();
+                            dataWriter.Write(actualItem.FileData);
+                            dataWriter.Close();
                         }
 
                         // Only IDs whose XML and data files were both written are collected. The
